@@ -1,4 +1,4 @@
-#:project src/telvador/JALVEVO
+#:project src/Brilator.FaceID
 using Brilator.FaceID;
 
 IHWDevType device = new DEV_FA007EN();
