@@ -58,8 +58,7 @@ namespace Brilator.FaceID
         {
             get
             {
-                string twoLetterISOLanguageName = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName.ToLower();
-                switch (twoLetterISOLanguageName)
+                switch (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName.ToLower())
                 {
                     case "zh":
                         return "FA007海外版";
